@@ -27,7 +27,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_nula_Click(object sender, RoutedEventArgs e)
         {
-            if(obrazovka.Content == "0")
+            if((string)obrazovka.Content == "0")
             obrazovka.Content = "0";
             else
             {
@@ -37,7 +37,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
         }
         private void Tlacitko_cislo_jedna_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "1";
             else
             {
@@ -47,7 +47,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_dve_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "2";
             else
             {
@@ -57,7 +57,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_tri_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "3";
             else
             {
@@ -67,7 +67,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_ctyri_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "4";
             else
             {
@@ -76,7 +76,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
         }
         private void Tlacitko_cislo_pet_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "5";
             else
             {
@@ -86,7 +86,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_sest_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "6";
             else
             {
@@ -96,7 +96,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_sedm_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "7";
             else
             {
@@ -106,7 +106,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_osm_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "8";
             else
             {
@@ -116,7 +116,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_cislo_devet_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "9";
             else
             {
@@ -131,7 +131,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_plus_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "0";
             else
             {
@@ -141,7 +141,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_minus_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "0";
             else
             {
@@ -151,7 +151,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_krat_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "0";
             else
             {
@@ -161,7 +161,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_deleno_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "0";
             else
             {
@@ -197,7 +197,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_leva_zavorka_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = "(";
             else
             {
@@ -207,7 +207,7 @@ namespace WPF_GUI_kalkulačka_20._8._2019
 
         private void Tlacitko_prava_zavorka_Click(object sender, RoutedEventArgs e)
         {
-            if (obrazovka.Content == "0")
+            if ((string)obrazovka.Content == "0")
                 obrazovka.Content = ")";
             else
             {
