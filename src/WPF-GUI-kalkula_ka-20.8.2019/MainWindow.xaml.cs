@@ -179,10 +179,9 @@ namespace WPF_GUI_kalkulačka_20._8._2019
                 if (operace.Contains(","))
                     operace.Replace(",", ".");
                 vypocet = new DataTable().Compute(operace,null).ToString();
-                obrazovka.Content = vypocet.ToString();
-                vypocet = obrazovka.Content.ToString();
+                obrazovka.Content = vypocet;
                 if (vypocet.Contains(","))
-                    obrazovka.Content = vypocet.ToString().Replace(",", ".");
+                    obrazovka.Content = vypocet.Replace(",", ".");
             }
             catch 
             {
